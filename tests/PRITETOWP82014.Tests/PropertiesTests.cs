@@ -1,7 +1,7 @@
 /*
- * The field catalogue of each record struct: it lists every property, each word's widths fill
- * 32 bits, and each entry's property refuses a value past its maximum and writes and clears
- * exactly the bits its place in the row gives it.
+ * The field catalogue of each record struct: it lists every property under its own label, each
+ * word's widths fill 32 bits, and each entry's property refuses a value past its maximum and
+ * writes and clears exactly the bits its place in the row gives it.
  */
 using System;
 using System.Linq;
@@ -22,6 +22,8 @@ namespace PRITETO.WP8_2014.Tests
             var size = (uint)record.GetField("__SIZE__").GetValue(null);
             Assert.Equal(size / 4, (uint)rows.Length);
             Assert.Equal(record.GetProperties(BindingFlags.Public | BindingFlags.Instance).Length, rows.Sum(row => row.Length));
+            var labels = rows.SelectMany(row => row).Select(entry => entry.Label).Where(label => label != "").ToList();
+            Assert.Equal(labels.Count, labels.Distinct().Count());
 
             for (int word = 0; word < rows.Length; word++)
             {
