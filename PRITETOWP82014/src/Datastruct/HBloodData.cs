@@ -56,16 +56,16 @@ namespace PRITETO.WP8_2014.Datastruct
 		public uint father_num{
 			get{
 				// Bits 0–14 of word 0; the mask alone extracts them since no shift is needed.
-				return (this.__bitfield0 & 32767);
+				return (this.__bitfield0 & father_num_MAXVALUE);
 			}
 			set{
-				if (value > 32767) {
+				if (value > father_num_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-32767)");
 				}
 				// Clearing the field's bits before OR-ing in the new value keeps the rest of word
 				// 0 intact; the check above keeps value within 15 bits so it cannot spill into
 				// mother_num.
-				this.__bitfield0 = (this.__bitfield0 & (~ 32767u)) | value;
+				this.__bitfield0 = (this.__bitfield0 & (~ father_num_MAXVALUE)) | value;
 			}
 		}
 		/// <summary>
@@ -75,10 +75,10 @@ namespace PRITETO.WP8_2014.Datastruct
 			get{
 				// Bits 15–29: for word 0 = 2147581957 (display 1, mother 3, father 5), shifting by
 				// 15 gives 65539 and masking with 32767 yields 3.
-				return ((this.__bitfield0 >> 15) & 32767);
+				return ((this.__bitfield0 >> 15) & mother_num_MAXVALUE);
 			}
 			set{
-				if (value > 32767) {
+				if (value > mother_num_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-32767)");
 				}
 				// 1073709056 is 32767 << 15, the mask for bits 15–29; setting 3 clears them and
@@ -88,10 +88,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		}
 		public uint padding_1{
 			get{
-				return ((this.__bitfield0 >> 30) & 1);
+				return ((this.__bitfield0 >> 30) & padding_1_MAXVALUE);
 			}
 			set{
-				if (value > 1) {
+				if (value > padding_1_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 				this.__bitfield0 = (this.__bitfield0 & (~ 1073741824u)) | (value << 30);
@@ -102,10 +102,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint display{
 			get{
-				return ((this.__bitfield0 >> 31) & 1);
+				return ((this.__bitfield0 >> 31) & display_MAXVALUE);
 			}
 			set{
-				if (value > 1) {
+				if (value > display_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 				// 2147483648 is bit 31, the top bit of word 0, so a 0 or 1 shifted left by 31
@@ -115,13 +115,13 @@ namespace PRITETO.WP8_2014.Datastruct
 		}
 		public uint padding_2{
 			get{
-				return (this.__bitfield1 & 1);
+				return (this.__bitfield1 & padding_2_MAXVALUE);
 			}
 			set{
-				if (value > 1) {
+				if (value > padding_2_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
-				this.__bitfield1 = (this.__bitfield1 & (~ 1u)) | value;
+				this.__bitfield1 = (this.__bitfield1 & (~ padding_2_MAXVALUE)) | value;
 			}
 		}
 		/// <summary>
@@ -129,8 +129,7 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint family_line_num{
 			get{
-				// Bits 1–8 of word 1, just above padding_2; here the mask comes from the MAXVALUE
-				// constant rather than a literal.
+				// Bits 1–8 of word 1, just above padding_2.
 				return ((this.__bitfield1 >> 1) & family_line_num_MAXVALUE);
 			}
 			set{
@@ -143,10 +142,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		}
 		public uint padding_3{
 			get{
-				return ((this.__bitfield1 >> 9) & 32767);
+				return ((this.__bitfield1 >> 9) & padding_3_MAXVALUE);
 			}
 			set{
-				if (value > 32767) {
+				if (value > padding_3_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-32767)");
 				}
 				this.__bitfield1 = (this.__bitfield1 & (~ 16776704u)) | (value << 9);
@@ -157,10 +156,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint factor_left{
 			get{
-				return ((this.__bitfield1 >> 24) & 15);
+				return ((this.__bitfield1 >> 24) & factor_left_MAXVALUE);
 			}
 			set{
-				if (value > 15) {
+				if (value > factor_left_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-15)");
 				}
 				// 251658240 is 15 << 24, bits 24–27; factor_right takes the remaining top four
@@ -173,10 +172,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint factor_right{
 			get{
-				return ((this.__bitfield1 >> 28) & 15);
+				return ((this.__bitfield1 >> 28) & factor_right_MAXVALUE);
 			}
 			set{
-				if (value > 15) {
+				if (value > factor_right_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-15)");
 				}
 				// 4026531840 is 15 << 28, the top four bits of word 1.
@@ -188,10 +187,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint mare_line_num{
 			get{
-				return (this.__bitfield2 & 4294967295);
+				return (this.__bitfield2 & mare_line_num_MAXVALUE);
 			}
 			set{
-				if (value > 4294967295) {
+				if (value > mare_line_num_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				// The field spans all of word 2, so the value is stored directly with no masking.
@@ -200,10 +199,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		}
 		public uint padding_5{
 			get{
-				return (this.__bitfield3 & 4294967295);
+				return (this.__bitfield3 & padding_5_MAXVALUE);
 			}
 			set{
-				if (value > 4294967295) {
+				if (value > padding_5_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-4294967295)");
 				}
 				this.__bitfield3 = value;
@@ -214,14 +213,14 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint name_left{
 			get{
-				return (this.__bitfield4 & 65535);
+				return (this.__bitfield4 & name_left_MAXVALUE);
 			}
 			set{
-				if (value > 65535) {
+				if (value > name_left_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// Low half of word 4; 65535 masks bits 0–15 and name_right keeps the high half.
-				this.__bitfield4 = (this.__bitfield4 & (~ 65535u)) | value;
+				this.__bitfield4 = (this.__bitfield4 & (~ name_left_MAXVALUE)) | value;
 			}
 		}
 		/// <summary>
@@ -229,10 +228,10 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public uint name_right{
 			get{
-				return ((this.__bitfield4 >> 16) & 65535);
+				return ((this.__bitfield4 >> 16) & name_right_MAXVALUE);
 			}
 			set{
-				if (value > 65535) {
+				if (value > name_right_MAXVALUE) {
 					throw new System.ArgumentException("最大値を超えてます(0-65535)");
 				}
 				// 4294901760 is 65535 << 16, the high half of word 4.
@@ -245,27 +244,27 @@ namespace PRITETO.WP8_2014.Datastruct
 		/// </summary>
 		public static DataStructPropertyInfo[][] Properties = new DataStructPropertyInfo[][] {
 			new DataStructPropertyInfo[] {
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("father_num"),15,32767,"父馬血統番号","父馬の血統番号"),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("mother_num"),15,32767,"母馬血統番号","母馬の血統番号"),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_1"),1,1,"",""),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("display"),1,1,"馬名表示(0カナ,1英字)","")
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("father_num"),15,HBloodData.father_num_MAXVALUE,"父馬血統番号","父馬の血統番号"),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("mother_num"),15,HBloodData.mother_num_MAXVALUE,"母馬血統番号","母馬の血統番号"),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_1"),1,HBloodData.padding_1_MAXVALUE,"",""),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("display"),1,HBloodData.display_MAXVALUE,"馬名表示(0カナ,1英字)","")
 			},
 			new DataStructPropertyInfo[] {
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_2"),1,1,"",""),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("family_line_num"),8,255,"子系統","系統番号"),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_3"),15,32767,"",""),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("factor_left"),4,15,"因子左","0=スピード 1=スタミナ 2=パワー 3=瞬発力 4=勝負根性\r\n5=柔軟性 6=早熟 7=晩成 8=気性灘 9=無し"),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("factor_right"),4,15,"因子右","0=スピード 1=スタミナ 2=パワー 3=瞬発力 4=勝負根性\r\n5=柔軟性 6=早熟 7=晩成 8=気性灘 9=無し")
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_2"),1,HBloodData.padding_2_MAXVALUE,"",""),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("family_line_num"),8,HBloodData.family_line_num_MAXVALUE,"子系統","系統番号"),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_3"),15,HBloodData.padding_3_MAXVALUE,"",""),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("factor_left"),4,HBloodData.factor_left_MAXVALUE,"因子左","0=スピード 1=スタミナ 2=パワー 3=瞬発力 4=勝負根性\r\n5=柔軟性 6=早熟 7=晩成 8=気性灘 9=無し"),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("factor_right"),4,HBloodData.factor_right_MAXVALUE,"因子右","0=スピード 1=スタミナ 2=パワー 3=瞬発力 4=勝負根性\r\n5=柔軟性 6=早熟 7=晩成 8=気性灘 9=無し")
 			},
 			new DataStructPropertyInfo[] {
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("mare_line_num"),32,4294967295,"牝系図番号","")
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("mare_line_num"),32,HBloodData.mare_line_num_MAXVALUE,"牝系図番号","")
 			},
 			new DataStructPropertyInfo[] {
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_5"),32,4294967295,"","")
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("padding_5"),32,HBloodData.padding_5_MAXVALUE,"","")
 			},
 			new DataStructPropertyInfo[] {
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("name_left"),16,65535,"馬名前半番号",""),
-				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("name_right"),16,65535,"馬名後半番号","")
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("name_left"),16,HBloodData.name_left_MAXVALUE,"馬名前半番号",""),
+				new DataStructPropertyInfo(typeof(Datastruct.HBloodData).GetProperty("name_right"),16,HBloodData.name_right_MAXVALUE,"馬名後半番号","")
 			}
 		};
 
