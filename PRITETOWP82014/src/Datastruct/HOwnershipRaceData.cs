@@ -2816,126 +2816,126 @@ namespace PRITETO.WP8_2014.Datastruct
         {
             // C# zero-fills a new uint array, so each |= starts from 0 and no bit from an earlier
             // call can leak in.
-            uint[] _ = new uint[96];
+            uint[] __bitfields = new uint[96];
 
             // With horse_num 1000 and padding_0 equal to 3, word 0 becomes 1000 | (3 << 14) =
             // 50152, the same value the getters read from.
-            _[0] |= horse_num >> 0; _[0] |= padding_0 << 14; 
+            __bitfields[0] |= horse_num >> 0; __bitfields[0] |= padding_0 << 14; 
             // A whole-word field copies straight across; the shift by 0 leaves it unchanged.
-            _[1] |= padding_10 >> 0; 
-            _[2] |= padding_20 >> 0; 
-            _[3] |= padding_30 >> 0; 
+            __bitfields[1] |= padding_10 >> 0; 
+            __bitfields[2] |= padding_20 >> 0; 
+            __bitfields[3] |= padding_30 >> 0; 
             // With voice_num 300 and padding_40 equal to 5, word 4 becomes 300 | 327680 = 327980.
-            _[4] |= voice_num >> 0; _[4] |= padding_40 << 16; 
-            _[5] |= padding_50 >> 0; 
-            _[6] |= padding_60 >> 0; 
-            _[7] |= padding_70 >> 0; 
-            _[8] |= padding_80 >> 0; 
-            _[9] |= padding_90 >> 0; 
-            _[10] |= padding_100 >> 0; 
-            _[11] |= padding_110 >> 0; 
-            _[12] |= padding_120 >> 0; 
-            _[13] |= padding_130 >> 0; 
-            _[14] |= padding_140 >> 0; 
-            _[15] |= padding_150 >> 0; 
-            _[16] |= padding_160 >> 0; 
-            _[17] |= padding_170 >> 0; 
-            _[18] |= padding_180 >> 0; 
-            _[19] |= padding_190 >> 0; 
-            _[20] |= padding_200 >> 0; 
-            _[21] |= padding_210 >> 0; 
-            _[22] |= padding_220 >> 0; 
-            _[23] |= padding_230 >> 0; 
-            _[24] |= padding_240 >> 0; 
-            _[25] |= padding_250 >> 0; 
-            _[26] |= padding_260 >> 0; 
-            _[27] |= padding_270 >> 0; 
-            _[28] |= padding_280 >> 0; 
-            _[29] |= padding_290 >> 0; 
-            _[30] |= padding_300 >> 0; 
-            _[31] |= padding_310 >> 0; 
-            _[32] |= padding_320 >> 0; 
+            __bitfields[4] |= voice_num >> 0; __bitfields[4] |= padding_40 << 16; 
+            __bitfields[5] |= padding_50 >> 0; 
+            __bitfields[6] |= padding_60 >> 0; 
+            __bitfields[7] |= padding_70 >> 0; 
+            __bitfields[8] |= padding_80 >> 0; 
+            __bitfields[9] |= padding_90 >> 0; 
+            __bitfields[10] |= padding_100 >> 0; 
+            __bitfields[11] |= padding_110 >> 0; 
+            __bitfields[12] |= padding_120 >> 0; 
+            __bitfields[13] |= padding_130 >> 0; 
+            __bitfields[14] |= padding_140 >> 0; 
+            __bitfields[15] |= padding_150 >> 0; 
+            __bitfields[16] |= padding_160 >> 0; 
+            __bitfields[17] |= padding_170 >> 0; 
+            __bitfields[18] |= padding_180 >> 0; 
+            __bitfields[19] |= padding_190 >> 0; 
+            __bitfields[20] |= padding_200 >> 0; 
+            __bitfields[21] |= padding_210 >> 0; 
+            __bitfields[22] |= padding_220 >> 0; 
+            __bitfields[23] |= padding_230 >> 0; 
+            __bitfields[24] |= padding_240 >> 0; 
+            __bitfields[25] |= padding_250 >> 0; 
+            __bitfields[26] |= padding_260 >> 0; 
+            __bitfields[27] |= padding_270 >> 0; 
+            __bitfields[28] |= padding_280 >> 0; 
+            __bitfields[29] |= padding_290 >> 0; 
+            __bitfields[30] |= padding_300 >> 0; 
+            __bitfields[31] |= padding_310 >> 0; 
+            __bitfields[32] |= padding_320 >> 0; 
             // The nine race values go to words 33-41 in order. These are the same word indices as
             // __bitfield33 to __bitfield41.
-            _[33] |= race_num_2 >> 0; 
-            _[34] |= race_num_3 >> 0; 
-            _[35] |= race_num_4 >> 0; 
-            _[36] |= race_num_5 >> 0; 
-            _[37] |= race_num_6 >> 0; 
-            _[38] |= race_num_7 >> 0; 
-            _[39] |= race_num_8 >> 0; 
-            _[40] |= race_num_9 >> 0; 
-            _[41] |= race_num_10 >> 0; 
+            __bitfields[33] |= race_num_2 >> 0; 
+            __bitfields[34] |= race_num_3 >> 0; 
+            __bitfields[35] |= race_num_4 >> 0; 
+            __bitfields[36] |= race_num_5 >> 0; 
+            __bitfields[37] |= race_num_6 >> 0; 
+            __bitfields[38] |= race_num_7 >> 0; 
+            __bitfields[39] |= race_num_8 >> 0; 
+            __bitfields[40] |= race_num_9 >> 0; 
+            __bitfields[41] |= race_num_10 >> 0; 
             // With jockey_1 equal to 3 and jockey_2 equal to 7, word 42 becomes 3 | 458752 =
             // 458755.
-            _[42] |= jockey_1 >> 0; _[42] |= jockey_2 << 16; 
-            _[43] |= jockey_3 >> 0; _[43] |= jockey_4 << 16; 
-            _[44] |= jockey_5 >> 0; _[44] |= jockey_6 << 16; 
-            _[45] |= jockey_7 >> 0; _[45] |= jockey_8 << 16; 
-            _[46] |= jockey_9 >> 0; _[46] |= jockey_10 << 16; 
+            __bitfields[42] |= jockey_1 >> 0; __bitfields[42] |= jockey_2 << 16; 
+            __bitfields[43] |= jockey_3 >> 0; __bitfields[43] |= jockey_4 << 16; 
+            __bitfields[44] |= jockey_5 >> 0; __bitfields[44] |= jockey_6 << 16; 
+            __bitfields[45] |= jockey_7 >> 0; __bitfields[45] |= jockey_8 << 16; 
+            __bitfields[46] |= jockey_9 >> 0; __bitfields[46] |= jockey_10 << 16; 
             // The example values 10, 5, 3, 2, 1 and 1 give 10 + 640 + 49152 + 4194304 + 67108864 +
             // 2147483648 = 2218836618. That is the same word the word 47 getters take apart.
-            _[47] |= training_yellow >> 0; _[47] |= training_green << 7; _[47] |= seichou_speed << 14; _[47] |= seichou_konzyou << 21; _[47] |= seichou_syunpatsu << 26; _[47] |= memo_open_1 << 31; 
+            __bitfields[47] |= training_yellow >> 0; __bitfields[47] |= training_green << 7; __bitfields[47] |= seichou_speed << 14; __bitfields[47] |= seichou_konzyou << 21; __bitfields[47] |= seichou_syunpatsu << 26; __bitfields[47] |= memo_open_1 << 31; 
             // The example of seichou_power 4, seichou_health 2 and mark 3, with every other field
             // 0, gives 4 + 2097152 + 1610612736 = 1612709892.
-            _[48] |= seichou_power >> 0; _[48] |= seichou_zyuunan << 5; _[48] |= seichou_seishin << 10; _[48] |= seichou_kashikosa << 15; _[48] |= seichou_health << 20; _[48] |= memo_open_2 << 25; _[48] |= memo_open_3 << 26; _[48] |= memo_open_4 << 27; _[48] |= padding_480 << 28; _[48] |= mark << 29; _[48] |= padding_481 << 31; 
+            __bitfields[48] |= seichou_power >> 0; __bitfields[48] |= seichou_zyuunan << 5; __bitfields[48] |= seichou_seishin << 10; __bitfields[48] |= seichou_kashikosa << 15; __bitfields[48] |= seichou_health << 20; __bitfields[48] |= memo_open_2 << 25; __bitfields[48] |= memo_open_3 << 26; __bitfields[48] |= memo_open_4 << 27; __bitfields[48] |= padding_480 << 28; __bitfields[48] |= mark << 29; __bitfields[48] |= padding_481 << 31; 
             // Setting memo_open_5, memo_open_12 and memo_open_29 gives 1 + 128 + 268435456 =
             // 268435585. Every shift here must match the shift in the corresponding property's
             // getter.
-            _[49] |= memo_open_5 >> 0; _[49] |= memo_open_6 << 1; _[49] |= memo_open_7 << 2; _[49] |= memo_open_8 << 3; _[49] |= memo_open_9 << 4; _[49] |= memo_open_10 << 5; _[49] |= memo_open_11 << 6; _[49] |= memo_open_12 << 7; _[49] |= memo_open_13 << 8; _[49] |= memo_open_14 << 9; _[49] |= memo_open_15 << 10; _[49] |= memo_open_16 << 11; _[49] |= memo_open_17 << 12; _[49] |= memo_open_18 << 13; _[49] |= memo_open_19 << 14; _[49] |= memo_open_20 << 15; _[49] |= memo_open_21 << 16; _[49] |= memo_open_22 << 17; _[49] |= memo_open_23 << 18; _[49] |= memo_open_24 << 19; _[49] |= memo_open_25 << 20; _[49] |= memo_open_26 << 21; _[49] |= memo_open_27 << 22; _[49] |= memo_open_28 << 23; _[49] |= padding_490 << 24; _[49] |= memo_open_29 << 28; _[49] |= padding_491 << 29; 
+            __bitfields[49] |= memo_open_5 >> 0; __bitfields[49] |= memo_open_6 << 1; __bitfields[49] |= memo_open_7 << 2; __bitfields[49] |= memo_open_8 << 3; __bitfields[49] |= memo_open_9 << 4; __bitfields[49] |= memo_open_10 << 5; __bitfields[49] |= memo_open_11 << 6; __bitfields[49] |= memo_open_12 << 7; __bitfields[49] |= memo_open_13 << 8; __bitfields[49] |= memo_open_14 << 9; __bitfields[49] |= memo_open_15 << 10; __bitfields[49] |= memo_open_16 << 11; __bitfields[49] |= memo_open_17 << 12; __bitfields[49] |= memo_open_18 << 13; __bitfields[49] |= memo_open_19 << 14; __bitfields[49] |= memo_open_20 << 15; __bitfields[49] |= memo_open_21 << 16; __bitfields[49] |= memo_open_22 << 17; __bitfields[49] |= memo_open_23 << 18; __bitfields[49] |= memo_open_24 << 19; __bitfields[49] |= memo_open_25 << 20; __bitfields[49] |= memo_open_26 << 21; __bitfields[49] |= memo_open_27 << 22; __bitfields[49] |= memo_open_28 << 23; __bitfields[49] |= padding_490 << 24; __bitfields[49] |= memo_open_29 << 28; __bitfields[49] |= padding_491 << 29; 
             // From word 50 onward, every element takes one whole-word padding value, through word
             // 95.
-            _[50] |= padding_500 >> 0; 
-            _[51] |= padding_510 >> 0; 
-            _[52] |= padding_520 >> 0; 
-            _[53] |= padding_530 >> 0; 
-            _[54] |= padding_540 >> 0; 
-            _[55] |= padding_550 >> 0; 
-            _[56] |= padding_560 >> 0; 
-            _[57] |= padding_570 >> 0; 
-            _[58] |= padding_580 >> 0; 
-            _[59] |= padding_590 >> 0; 
-            _[60] |= padding_600 >> 0; 
-            _[61] |= padding_610 >> 0; 
-            _[62] |= padding_620 >> 0; 
-            _[63] |= padding_630 >> 0; 
-            _[64] |= padding_640 >> 0; 
-            _[65] |= padding_650 >> 0; 
-            _[66] |= padding_660 >> 0; 
-            _[67] |= padding_670 >> 0; 
-            _[68] |= padding_680 >> 0; 
-            _[69] |= padding_690 >> 0; 
-            _[70] |= padding_700 >> 0; 
-            _[71] |= padding_710 >> 0; 
-            _[72] |= padding_720 >> 0; 
-            _[73] |= padding_730 >> 0; 
-            _[74] |= padding_740 >> 0; 
-            _[75] |= padding_750 >> 0; 
-            _[76] |= padding_760 >> 0; 
-            _[77] |= padding_770 >> 0; 
-            _[78] |= padding_780 >> 0; 
-            _[79] |= padding_790 >> 0; 
-            _[80] |= padding_800 >> 0; 
-            _[81] |= padding_810 >> 0; 
-            _[82] |= padding_820 >> 0; 
-            _[83] |= padding_830 >> 0; 
-            _[84] |= padding_840 >> 0; 
-            _[85] |= padding_850 >> 0; 
-            _[86] |= padding_860 >> 0; 
-            _[87] |= padding_870 >> 0; 
-            _[88] |= padding_880 >> 0; 
-            _[89] |= padding_890 >> 0; 
-            _[90] |= padding_900 >> 0; 
-            _[91] |= padding_910 >> 0; 
-            _[92] |= padding_920 >> 0; 
-            _[93] |= padding_930 >> 0; 
-            _[94] |= padding_940 >> 0; 
+            __bitfields[50] |= padding_500 >> 0; 
+            __bitfields[51] |= padding_510 >> 0; 
+            __bitfields[52] |= padding_520 >> 0; 
+            __bitfields[53] |= padding_530 >> 0; 
+            __bitfields[54] |= padding_540 >> 0; 
+            __bitfields[55] |= padding_550 >> 0; 
+            __bitfields[56] |= padding_560 >> 0; 
+            __bitfields[57] |= padding_570 >> 0; 
+            __bitfields[58] |= padding_580 >> 0; 
+            __bitfields[59] |= padding_590 >> 0; 
+            __bitfields[60] |= padding_600 >> 0; 
+            __bitfields[61] |= padding_610 >> 0; 
+            __bitfields[62] |= padding_620 >> 0; 
+            __bitfields[63] |= padding_630 >> 0; 
+            __bitfields[64] |= padding_640 >> 0; 
+            __bitfields[65] |= padding_650 >> 0; 
+            __bitfields[66] |= padding_660 >> 0; 
+            __bitfields[67] |= padding_670 >> 0; 
+            __bitfields[68] |= padding_680 >> 0; 
+            __bitfields[69] |= padding_690 >> 0; 
+            __bitfields[70] |= padding_700 >> 0; 
+            __bitfields[71] |= padding_710 >> 0; 
+            __bitfields[72] |= padding_720 >> 0; 
+            __bitfields[73] |= padding_730 >> 0; 
+            __bitfields[74] |= padding_740 >> 0; 
+            __bitfields[75] |= padding_750 >> 0; 
+            __bitfields[76] |= padding_760 >> 0; 
+            __bitfields[77] |= padding_770 >> 0; 
+            __bitfields[78] |= padding_780 >> 0; 
+            __bitfields[79] |= padding_790 >> 0; 
+            __bitfields[80] |= padding_800 >> 0; 
+            __bitfields[81] |= padding_810 >> 0; 
+            __bitfields[82] |= padding_820 >> 0; 
+            __bitfields[83] |= padding_830 >> 0; 
+            __bitfields[84] |= padding_840 >> 0; 
+            __bitfields[85] |= padding_850 >> 0; 
+            __bitfields[86] |= padding_860 >> 0; 
+            __bitfields[87] |= padding_870 >> 0; 
+            __bitfields[88] |= padding_880 >> 0; 
+            __bitfields[89] |= padding_890 >> 0; 
+            __bitfields[90] |= padding_900 >> 0; 
+            __bitfields[91] |= padding_910 >> 0; 
+            __bitfields[92] |= padding_920 >> 0; 
+            __bitfields[93] |= padding_930 >> 0; 
+            __bitfields[94] |= padding_940 >> 0; 
             // This is the last element of the 96-word array. Its index must stay in step with
             // __bitfield95 and with the length 96 used by Encode.
-            _[95] |= padding_950 >> 0; 
+            __bitfields[95] |= padding_950 >> 0; 
 
             // The caller receives the new array and becomes its only owner.
-            return _;
+            return __bitfields;
         }
 
         /// <summary>
